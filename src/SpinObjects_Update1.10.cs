@@ -19,8 +19,8 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		// rate.
 		if (cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_Bar01" && cube_13.renderer.material.name == "SL_Roll04_Bar01") {
 			// The payout is the bet scale times the table value for this symbol and match count.
-			// For example, if BetAndLinescore is 2.5 and Bar1_line5 is 40, Scorecal becomes 100.
-			Scorecal = BetAndLinescore * (float)Bar1_line5;
+			// For example, if BetAndLinescore is 2 and Bar1_line5 is 30, Scorecal becomes 60.
+			Scorecal = BetAndLinescore * Bar1_line5;
 			// defaultScore123 is added to, not assigned, so several branch hits across calls build
 			// up a total. Nothing in this method ever clears it.
 			defaultScore123 += Scorecal;
@@ -33,7 +33,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			// tiers means keeping this value in step with them.
 			LineSound2 = 5;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_Cherry" && cube_13.renderer.material.name == "SL_Roll04_Cherry") {
-			Scorecal = BetAndLinescore * (float)cherry_line5;
+			Scorecal = BetAndLinescore * cherry_line5;
 			defaultScore123 += Scorecal;
 		
 		
@@ -42,7 +42,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 5;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_Bar02" && cube_13.renderer.material.name == "SL_Roll04_Bar02") {
-			Scorecal = BetAndLinescore * (float)Bar2_line5;
+			Scorecal = BetAndLinescore * Bar2_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -51,7 +51,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 5;
 			
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_Bar03" && cube_13.renderer.material.name == "SL_Roll04_Bar03") {
-			Scorecal = BetAndLinescore * (float)Bar3_line5;
+			Scorecal = BetAndLinescore * Bar3_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -61,7 +61,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 	
 			
 		} else if (cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_7" && cube_13.renderer.material.name == "SL_Roll04_7") {
-			Scorecal = BetAndLinescore * (float)Seven_line5;
+			Scorecal = BetAndLinescore * Seven_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -73,7 +73,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			JackPotPopUp.active = true;
 			JPAnimplayTest = 1;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_Bell" && cube_13.renderer.material.name == "SL_Roll04_Bell") {
-			Scorecal = BetAndLinescore * (float)Bell_line5;
+			Scorecal = BetAndLinescore * Bell_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -84,7 +84,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			// matches do not show it.
 			ChelsaGO.gameObject.active = true;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_Diamond" && cube_13.renderer.material.name == "SL_Roll04_Diamond") {
-			Scorecal = BetAndLinescore * (float)Diamond_line5;
+			Scorecal = BetAndLinescore * Diamond_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -103,7 +103,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
   || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_Bar01" && cube_13.renderer.material.name == "SL_Roll04_GoldBar") {
 			// This uses the same Bar1_line5 amount as the exact branch, so the wild adds no bonus
 			// and takes no cut.
-			Scorecal = BetAndLinescore * (float)Bar1_line5;
+			Scorecal = BetAndLinescore * Bar1_line5;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
@@ -117,7 +117,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Cherry" && cube_13.renderer.material.name == "SL_Roll04_Cherry" 
           || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_Cherry"  
           || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_Cherry" && cube_13.renderer.material.name == "SL_Roll04_GoldBar")  {
-			Scorecal = BetAndLinescore * (float)cherry_line5;
+			Scorecal = BetAndLinescore * cherry_line5;
 			defaultScore123 += Scorecal;
 			
 			
@@ -132,7 +132,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bar02" && cube_13.renderer.material.name == "SL_Roll04_Bar02" 
           || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_Bar02" 
           || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_Bar02" && cube_13.renderer.material.name == "SL_Roll04_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar2_line5;
+			Scorecal = BetAndLinescore * Bar2_line5;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -146,7 +146,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bar03" && cube_13.renderer.material.name == "SL_Roll04_Bar03" 
           || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_Bar03" 
           || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_Bar03" && cube_13.renderer.material.name == "SL_Roll04_GoldBar")  {
-			Scorecal = BetAndLinescore * (float)Bar3_line5;
+			Scorecal = BetAndLinescore * Bar3_line5;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -161,7 +161,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_7" && cube_13.renderer.material.name == "SL_Roll04_7"
           || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_7"
           || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_7" && cube_13.renderer.material.name == "SL_Roll04_GoldBar")  {
-			Scorecal = BetAndLinescore * (float)Seven_line5;
+			Scorecal = BetAndLinescore * Seven_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -178,7 +178,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bell" && cube_13.renderer.material.name == "SL_Roll04_Bell" 
           || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_Bell" 
           || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_Bell" && cube_13.renderer.material.name == "SL_Roll04_GoldBar")  {
-			Scorecal = BetAndLinescore * (float)Bell_line5;
+			Scorecal = BetAndLinescore * Bell_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -194,7 +194,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
           || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Diamond" && cube_13.renderer.material.name == "SL_Roll04_Diamond" 
           || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_GoldBar" && cube_13.renderer.material.name == "SL_Roll04_Diamond" 
           || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_Diamond" && cube_13.renderer.material.name == "SL_Roll04_GoldBar")  {
-			Scorecal = BetAndLinescore * (float)Diamond_line5;
+			Scorecal = BetAndLinescore * Diamond_line5;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -207,7 +207,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		
 		
 		else if (cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_Bar01") {
-			Scorecal = BetAndLinescore * (float)Bar1_line4;
+			Scorecal = BetAndLinescore * Bar1_line4;
 			defaultScore123 += Scorecal;
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
 			Line2Hide = 5;
@@ -215,7 +215,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			// The sound drops to 4 to match the four-reel win, while Line2Hide stays 5.
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_Cherry") {
-			Scorecal = BetAndLinescore * (float)cherry_line4;
+			Scorecal = BetAndLinescore * cherry_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -223,7 +223,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_Bar02") {
-			Scorecal = BetAndLinescore * (float)Bar2_line4;
+			Scorecal = BetAndLinescore * Bar2_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -231,7 +231,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_Bar03") {
-			Scorecal = BetAndLinescore * (float)Bar3_line4;
+			Scorecal = BetAndLinescore * Bar3_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -240,7 +240,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_7") {
 			// Four sevens pay Seven_line4 but do not show the jackpot popup.
-			Scorecal = BetAndLinescore * (float)Seven_line4;
+			Scorecal = BetAndLinescore * Seven_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -249,7 +249,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_Bell") {
 			// Four bells pay Bell_line4 without turning on ChelsaGO.
-			Scorecal = BetAndLinescore * (float)Bell_line4;
+			Scorecal = BetAndLinescore * Bell_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -258,7 +258,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 4;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_Diamond") {
 			// Four diamonds pay Diamond_line4 without turning on DiamondGO.
-			Scorecal = BetAndLinescore * (float)Diamond_line4;
+			Scorecal = BetAndLinescore * Diamond_line4;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -270,7 +270,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar1_line4;
+			Scorecal = BetAndLinescore * Bar1_line4;
 			defaultScore123 += Scorecal;
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
 			Line2Hide = 5;
@@ -279,7 +279,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)cherry_line4;
+			Scorecal = BetAndLinescore * cherry_line4;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -289,7 +289,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar2_line4;
+			Scorecal = BetAndLinescore * Bar2_line4;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -299,7 +299,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar3_line4;
+			Scorecal = BetAndLinescore * Bar3_line4;
 			defaultScore123 += Scorecal;
 			
 			
@@ -312,7 +312,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_7" || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_7" || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_7" || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Seven_line4;
+			Scorecal = BetAndLinescore * Seven_line4;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -322,7 +322,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_Bell" || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_Bell" || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Bell" || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bell_line4;
+			Scorecal = BetAndLinescore * Bell_line4;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -333,7 +333,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_GoldBar" && cube_10.renderer.material.name == "SL_Roll03_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" && cube_10.renderer.material.name == "SL_Roll03_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Diamond_line4;
+			Scorecal = BetAndLinescore * Diamond_line4;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -346,7 +346,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		
 		
 		else if (cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01") {
-			Scorecal = BetAndLinescore * (float)Bar1_line3;
+			Scorecal = BetAndLinescore * Bar1_line3;
 			defaultScore123 += Scorecal;
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
 			Line2Hide = 5;
@@ -354,7 +354,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			// The sound is 3 for a three-reel win.
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry") {
-			Scorecal = BetAndLinescore * (float)cherry_line3;
+			Scorecal = BetAndLinescore * cherry_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -362,7 +362,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02") {
-			Scorecal = BetAndLinescore * (float)Bar2_line3;
+			Scorecal = BetAndLinescore * Bar2_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -370,7 +370,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03") {
-			Scorecal = BetAndLinescore * (float)Bar3_line3;
+			Scorecal = BetAndLinescore * Bar3_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -379,7 +379,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7") {
 			// Three sevens pay Seven_line3 without any jackpot effect.
-			Scorecal = BetAndLinescore * (float)Seven_line3;
+			Scorecal = BetAndLinescore * Seven_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -387,7 +387,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell") {
-			Scorecal = BetAndLinescore * (float)Bell_line3;
+			Scorecal = BetAndLinescore * Bell_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -395,7 +395,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 3;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond") {
-			Scorecal = BetAndLinescore * (float)Diamond_line3;
+			Scorecal = BetAndLinescore * Diamond_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -406,7 +406,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_Bar01" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar1_line3;
+			Scorecal = BetAndLinescore * Bar1_line3;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
@@ -416,7 +416,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)cherry_line3;
+			Scorecal = BetAndLinescore * cherry_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -426,7 +426,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar2_line3;
+			Scorecal = BetAndLinescore * Bar2_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -436,7 +436,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar3_line3;
+			Scorecal = BetAndLinescore * Bar3_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -446,7 +446,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_7" || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_7" || cube_1.renderer.material.name == "SL_Roll00_7" && cube_4.renderer.material.name == "SL_Roll01_7" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Seven_line3;
+			Scorecal = BetAndLinescore * Seven_line3;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -456,7 +456,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_Bell" || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Bell" || cube_1.renderer.material.name == "SL_Roll00_Bell" && cube_4.renderer.material.name == "SL_Roll01_Bell" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bell_line3;
+			Scorecal = BetAndLinescore * Bell_line3;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -466,7 +466,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_GoldBar" && cube_7.renderer.material.name == "SL_Roll02_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond" && cube_7.renderer.material.name == "SL_Roll02_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Diamond_line3;
+			Scorecal = BetAndLinescore * Diamond_line3;
 			defaultScore123 += Scorecal;
 			
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -480,14 +480,14 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			// In this branch the log call comes before the score is worked out. The order makes no
 			// difference to the result.
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
-			Scorecal = BetAndLinescore * (float)Bar1_line2;
+			Scorecal = BetAndLinescore * Bar1_line2;
 			defaultScore123 += Scorecal;
 			Line2Hide = 5;
 			line2Obj = true;
 			// The sound is 2 for the shortest winning match.
 			LineSound2 = 2;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_Cherry") {
-			Scorecal = BetAndLinescore * (float)cherry_line2;
+			Scorecal = BetAndLinescore * cherry_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -495,7 +495,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 2;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_Bar02") {
-			Scorecal = BetAndLinescore * (float)Bar2_line2;
+			Scorecal = BetAndLinescore * Bar2_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -503,7 +503,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			line2Obj = true;
 			LineSound2 = 2;
 		} else if (cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_Bar03") {
-			Scorecal = BetAndLinescore * (float)Bar3_line2;
+			Scorecal = BetAndLinescore * Bar3_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -512,7 +512,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			LineSound2 = 2;
 		}
 		 else if (cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_Diamond") {
-			Scorecal = BetAndLinescore * (float)Diamond_line2;
+			Scorecal = BetAndLinescore * Diamond_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -525,7 +525,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar01" || cube_1.renderer.material.name == "SL_Roll00_Bar01" && cube_4.renderer.material.name == "SL_Roll01_GoldBar") {
 			Debug.Log ("tkgkldfhlkshklhslkhklk");
 			// A single wild pair pays the same Bar1_line2 amount as a natural pair.
-			Scorecal = BetAndLinescore * (float)Bar1_line2;
+			Scorecal = BetAndLinescore * Bar1_line2;
 			defaultScore123 += Scorecal;
 			Line2Hide = 5;
 			line2Obj = true;
@@ -533,7 +533,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Cherry" || cube_1.renderer.material.name == "SL_Roll00_Cherry" && cube_4.renderer.material.name == "SL_Roll01_GoldBar") {
-			Scorecal = BetAndLinescore * (float)cherry_line2;
+			Scorecal = BetAndLinescore * cherry_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -543,7 +543,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar02" || cube_1.renderer.material.name == "SL_Roll00_Bar02" && cube_4.renderer.material.name == "SL_Roll01_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar2_line2;
+			Scorecal = BetAndLinescore * Bar2_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -553,7 +553,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Bar03" || cube_1.renderer.material.name == "SL_Roll00_Bar03" && cube_4.renderer.material.name == "SL_Roll01_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Bar3_line2;
+			Scorecal = BetAndLinescore * Bar3_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
@@ -563,7 +563,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		
 		else if(cube_1.renderer.material.name == "SL_Roll00_GoldBar" && cube_4.renderer.material.name == "SL_Roll01_Diamond" || cube_1.renderer.material.name == "SL_Roll00_Diamond" && cube_4.renderer.material.name == "SL_Roll01_GoldBar") {
-			Scorecal = BetAndLinescore * (float)Diamond_line2;
+			Scorecal = BetAndLinescore * Diamond_line2;
 			defaultScore123 += Scorecal;
 		
 			Debug.Log ("cube_1.renderer.material.name " + cube_1.renderer.material.name);
