@@ -48,4 +48,90 @@ public class SpinTests : Play
 		Assert.False(game.spinStart);
 		Assert.DoesNotContain("ChickComedy_ButtonDisablePlate", Shown("texture"));
 	}
+
+	[Fact]
+	public void Max_bet_sets_nine_lines_at_bet_five_takes_45_and_spins()
+	{
+		UnityEngine.Random.seed = 2;
+		Start();
+		Do("click SelectLineStyle", "click BetPerLineStyle", "click MaxBetStyle");
+		Assert.Equal(new[] { 555, 45 }, Labels().Take(2));
+		Assert.Contains("ChickComedy_Line9TEXT", Shown("texture"));
+		Assert.Contains("ChickComedy_Bet5TEXT", Shown("texture"));
+		Assert.True(game.spinStart);
+
+		Do("wait 6");
+		var win = Win(Window(), 9, 5);
+		Do("wait 20");
+		Assert.Equal(new[] { 555 + win, 45, win }, Labels());
+	}
+
+	[Fact]
+	public void With_too_few_coins_spin_and_max_bet_open_the_shop_instead_and_closing_it_lets_play_go_on()
+	{
+		Start();
+		game.defaultScore = 20;
+		foreach (var button in new[] { "SpinStyle", "MaxBetStyle" })
+		{
+			Do("click " + button);
+			Assert.Equal(1, payTable.buybutton);
+			Assert.Contains("ChickComedy_Inapp_Purchase", Shown("texture"));
+			Assert.False(game.spinStart);
+			Do("click BuyCloseButtonStyle");
+			Assert.Equal(0, payTable.buybutton);
+			Assert.Equal(new[] { 20, 45 }, Labels().Take(2));
+		}
+		Do("click SelectLineStyle", "click SpinStyle");
+		Assert.Equal(15, Labels()[0]);
+		Assert.True(game.spinStart);
+	}
+
+	[Fact]
+	public void The_stake_is_lines_times_bet_for_every_choice()
+	{
+		Start();
+		for (int lines = 1; lines <= 9; lines++)
+		{
+			Do("click SelectLineStyle");
+			for (int bet = 1; bet <= 5; bet++)
+			{
+				Do("click BetPerLineStyle");
+				Assert.Equal(lines * bet, Labels()[1]);
+			}
+		}
+	}
+
+	[Theory]
+	[InlineData(1, 1, "7", 500)]
+	[InlineData(2, 4, "Diamond", 90)]
+	[InlineData(3, 8, "Bell", 150)]
+	public void The_preset_stops_land_a_five_symbol_run_that_pays_the_longest_run_only(int preset, int line, string symbol, int pay)
+	{
+		Start();
+		game.ForReelStop_int = 1;
+		game.ForPlayVideo_int = preset;
+		Do("click SpinStyle", "wait 6");
+		var window = Window();
+		var run = PayTable.Symbols(line, window);
+		Assert.Equal(4, run.Count(s => s == symbol));
+		Assert.Equal(1, run.Count(s => s == "GoldBar"));
+		Assert.Equal((5, pay), PayTable.Run(run));
+		Do("wait 20");
+		Assert.Equal(555 + Win(window, 9, 5), game.defaultScore);
+	}
+
+	[Fact]
+	public void A_line_that_is_not_selected_pays_nothing()
+	{
+		Start();
+		for (int i = 0; i < 7; i++) Do("click SelectLineStyle");
+		game.ForReelStop_int = 1;
+		game.ForPlayVideo_int = 3;
+		Do("click SpinStyle", "wait 6");
+		var window = Window();
+		Assert.Equal((5, 150), PayTable.Run(PayTable.Symbols(8, window)));
+		Do("wait 20");
+		Assert.Equal(600 - 35 + Win(window, 7, 5), Labels()[0]);
+		Assert.False(Named("ChelsaGO").active);
+	}
 }
