@@ -9,15 +9,10 @@ public class SlotScene
 {
 	public static readonly string[] Symbols = { "7", "Bell", "Bar03", "Bar01", "Bar02", "GoldBar", "Watermelon", "Strawb", "Diamond", "Cherry" };
 
-	// The blurred copies of each reel's symbols, in the order of Symbols, named as BlurLineSpin.cs finds them.
-	static readonly string[][] Blurred =
-	{
-		new[] { "008", "Bell001", "Bar006", "Bar005", "Bar004", "GoldBar001", "Watermelon001", "Strawb001", "Diamond001", "Cherry001" },
-		new[] { "108", "Bell101", "Bar106", "Bar105", "Bar104", "GoldBar101", "Watermelon101", "Strawb001", "Diamond101", "Cherry101" },
-		new[] { "008", "Bell001", "Bar006", "Bar005", "Bar004", "GoldBar001", "Watermelon001", "Strawb001", "Diamond001", "Cherry001" },
-		new[] { "008", "Bell001", "Bar006", "Bar005", "Bar004", "GoldBar001", "Watermelon001", "Strawb001", "Diamond001", "Cherry001" },
-		new[] { "008", "Bell001", "Bar006", "Bar005", "Bar004", "GoldBar001", "Watermelon001", "Strawb001", "Diamond001", "Cherry001" },
-	};
+	// The blurred copies of a reel's symbols, in the order of Symbols, named as BlurLineSpin.cs finds
+	// them; the second reel's differ.
+	static readonly string[] Blurred = { "008", "Bell001", "Bar006", "Bar005", "Bar004", "GoldBar001", "Watermelon001", "Strawb001", "Diamond001", "Cherry001" };
+	static readonly string[] SecondBlurred = { "108", "Bell101", "Bar106", "Bar105", "Bar104", "GoldBar101", "Watermelon101", "Strawb001", "Diamond101", "Cherry101" };
 
 	static readonly string[] Reels = { "First", "Second", "Third", "Forth", "Five" };
 
@@ -57,7 +52,7 @@ public class SlotScene
 			foreach (var symbol in Symbols)
 				Box(new GameObject("SL_Roll0" + reel + "_" + symbol), reel, 0, new Vector3(0.5f, 0.5f, 0.15f), false);
 			for (int i = 0; i < 10; i++)
-				new GameObject("SL_Roll0" + reel + "_" + Blurred[reel][i]).transform.localPosition = new Vector3(reel, 0, -0.9225f + 0.205f * i);
+				new GameObject("SL_Roll0" + reel + "_" + (reel == 1 ? SecondBlurred : Blurred)[i]).transform.localPosition = new Vector3(reel, 0, -0.9225f + 0.205f * i);
 			for (int row = 0; row < 3; row++)
 			{
 				int n = reel * 3 + row + 1;
