@@ -82,6 +82,7 @@ public class BonusTests : Play
 		Assert.True(Named("CC_JackPot").active);
 		Assert.True(Named("JackpotMovie").active);
 		Assert.Contains("movTexture", Shown("texture"));
+		Assert.True(game.movTexture.isPlaying);
 		Assert.DoesNotContain("SpinStyle", Buttons());
 
 		var seen = During(80f, () => (movie: Named("JackpotMovie").active, video: Named("LampanelliGO").active));
@@ -91,6 +92,7 @@ public class BonusTests : Play
 		Assert.InRange(movieEnds, 3.5f, 5f);
 		Assert.InRange(movieEnds - videoStarts, 0.9f, 1.1f);
 		Assert.InRange(videoEnds - movieEnds, 72.9f, 73.1f);
+		Assert.False(game.movTexture.isPlaying);
 		AssertPlayGoesOn(game);
 	}
 
@@ -125,7 +127,9 @@ public class BonusTests : Play
 		game.ForPlayVideo_int = preset;
 		Do("click SpinStyle", "wait 10");
 		Assert.True(Named(video).active);
+		Assert.True(Named(video).GetComponent<AudioSource>().isPlaying);
 		Do("click SkipButton");
+		Assert.False(Named(video).GetComponent<AudioSource>().isPlaying);
 		AssertPlayGoesOn(game);
 		var coins = game.defaultScore;
 		Do("click SpinStyle");
