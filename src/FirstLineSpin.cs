@@ -57,7 +57,7 @@ public class FirstLineSpin : MonoBehaviour
 		// Start layout: the ten symbols sit about 0.205 apart in z, from -0.9225 for the seven up
 		// to 0.9225 for the cherry, and only z changes; x and y are kept.
 		SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x, SevenObject.transform.localPosition.y, - 0.9225f);
-		BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, - 0.7125f);
+		BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, - 0.7175f);
 		x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x, x3Object.transform.localPosition.y, - 0.5125f);
 		x1Object.transform.localPosition = new Vector3(x1Object.transform.localPosition.x, x1Object.transform.localPosition.y, -0.3074999f);
 		x2Object.transform.localPosition = new Vector3(x2Object.transform.localPosition.x, x2Object.transform.localPosition.y, -0.1025f);
@@ -198,8 +198,7 @@ public class FirstLineSpin : MonoBehaviour
 			{
 				case 0:
 					
-					// Case 0 places the symbols as Start does, apart from the bell at -0.7175,
-					// where Start uses -0.7125.
+					// Case 0 places the symbols as Start does.
 					SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x, SevenObject.transform.localPosition.y, -0.9225f);
 					BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, -0.7175f);
 					x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x, x3Object.transform.localPosition.y, -0.5124999f);

@@ -56,7 +56,7 @@ public class FiveLineSpin : MonoBehaviour
         // These are the starting slots, from -0.9225 at the bottom to 0.9225 at the top. The same
         // order appears as layout 0 in OneFAGE.
         SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x, SevenObject.transform.localPosition.y, -0.9225f);
-        BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, -0.7125f);
+        BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, -0.7175f);
         x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x, x3Object.transform.localPosition.y, -0.5125f);
         x1Object.transform.localPosition = new Vector3(x1Object.transform.localPosition.x, x1Object.transform.localPosition.y, -0.3074999f);
         x2Object.transform.localPosition = new Vector3(x2Object.transform.localPosition.x, x2Object.transform.localPosition.y, -0.1025f);

@@ -55,7 +55,7 @@ public class ForthLineSpin : MonoBehaviour {
 		// These are the starting slots in order from Seven to Cherry. They are spaced about 0.205
 		// apart from -0.9225 to 0.9225, and they match case 0 of OneFAGE.
 		SevenObject.transform.localPosition=new Vector3(SevenObject.transform.localPosition.x,SevenObject.transform.localPosition.y,-0.9225f);
-		BellObject.transform.localPosition=new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7125f);
+		BellObject.transform.localPosition=new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7175f);
 		x3Object.transform.localPosition=new Vector3(x3Object.transform.localPosition.x,x3Object.transform.localPosition.y,-0.5125f);
 		x1Object.transform.localPosition=new Vector3(x1Object.transform.localPosition.x,x1Object.transform.localPosition.y,-0.3074999f);
 		x2Object.transform.localPosition=new Vector3(x2Object.transform.localPosition.x,x2Object.transform.localPosition.y,-0.1025f);

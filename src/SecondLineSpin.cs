@@ -55,7 +55,7 @@ public class SecondLineSpin : MonoBehaviour
 												         (-0.9225f)); 
 		BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, 
 			                                              BellObject.transform.localPosition.y, 
-												         (-0.7125f)); 
+												         (-0.7175f)); 
 		x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x, 
 			                                              x3Object.transform.localPosition.y, 
 												        (-0.5125f)); 

@@ -503,15 +503,15 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			{
 				winAmount=(int)Mathf.Clamp(curTime*40,0,TestScoreOnce);
 			}			
-			else if(TestScoreOnce>41&TestScoreOnce<181)
+			else if(TestScoreOnce>=41&TestScoreOnce<181)
 			{
 				winAmount=(int)Mathf.Clamp(curTime*60,0,TestScoreOnce);
 			}
-			else if(TestScoreOnce>181&TestScoreOnce<451)
+			else if(TestScoreOnce>=181&TestScoreOnce<451)
 			{
 				winAmount=(int)Mathf.Clamp(curTime*80,0,TestScoreOnce);
 			}	
-			else if(TestScoreOnce>451)
+			else if(TestScoreOnce>=451)
 			{
 				winAmount=(int)Mathf.Clamp(curTime*140,0,TestScoreOnce);			
 			}

@@ -102,7 +102,7 @@ public class TestWeb : MonoBehaviour {
     System.Collections.IEnumerator NewUserRegistration()
     {
 
-        string registerUserURL = "registeruser.php?userid=" + facebookUserid + "&score=" + SO.defaultScore + "&Name=" + facebookUserName;
+        string registerUserURL = "registeruser.php?userid=" + facebookUserid + "&score=" + SO.defaultScore + "&Name=" + WWW.EscapeURL(facebookUserName);
         Debug.Log("new user = " + registerUserURL);
          WWW registerUser_post = new WWW(registerUserURL);
          yield return registerUser_post;
@@ -129,10 +129,8 @@ public class TestWeb : MonoBehaviour {
 
         Debug.Log("Response is "+post.text);
 
-        if (post.text!="N")
+        if (int.TryParse(post.text, out SO.defaultScore))
 		{
-
-    	    SO.defaultScore = (int.Parse(post.text));
 
             Debug.Log("********"+SO.defaultScore);
         }

@@ -76,15 +76,14 @@ public class ThirdLineSpin : MonoBehaviour {
 		// Only z changes. x and y are kept, so each symbol stays in the reel's column and depth
 		// while it slides along z.
 		SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x,SevenObject.transform.localPosition.y,-0.9225f);
-		BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7125f);
+		BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7175f);
 		x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x,x3Object.transform.localPosition.y,-0.5125f);
 		x1Object.transform.localPosition = new Vector3(x1Object.transform.localPosition.x,x1Object.transform.localPosition.y,-0.3074999f);
 		x2Object.transform.localPosition = new Vector3(x2Object.transform.localPosition.x,x2Object.transform.localPosition.y,-0.1025f);
 		GoldObject.transform.localPosition = new Vector3(GoldObject.transform.localPosition.x,GoldObject.transform.localPosition.y,0.1025f);
 		WMObject.transform.localPosition = new Vector3(WMObject.transform.localPosition.x,WMObject.transform.localPosition.y,0.3075f);
 		SWObject.transform.localPosition = new Vector3(SWObject.transform.localPosition.x,SWObject.transform.localPosition.y,0.5125f);
-		// Diamond sits at 0.7206 rather than 0.7175. This home layout matches case 0 of OneFAGE
-		// except for the Bell slot value.
+		// Diamond sits at 0.7206 rather than 0.7175. This home layout matches case 0 of OneFAGE.
 		DiamondObject.transform.localPosition = new Vector3(DiamondObject.transform.localPosition.x,DiamondObject.transform.localPosition.y,0.7206f);
 		CherryObject.transform.localPosition = new Vector3(CherryObject.transform.localPosition.x,CherryObject.transform.localPosition.y,0.9225f);
 	
@@ -224,8 +223,8 @@ public class ThirdLineSpin : MonoBehaviour {
 			
 				{
 				// Case 0 is the home order with the Seven at the bottom slot. Some slot values
-				// here differ slightly from the ones set in Start, such as -0.7175 against -0.7125
-				// for the Bell.
+				// here differ slightly from the ones set in Start, such as -0.5124999 against -0.5125
+				// for x3.
 				SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x,SevenObject.transform.localPosition.y,-0.9225f);
 				BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7175f);
 				x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x,x3Object.transform.localPosition.y,-0.5124999f);

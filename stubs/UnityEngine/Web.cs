@@ -23,6 +23,11 @@ namespace UnityEngine
 		public string text;
 		public bool isDone;
 
+		public static string EscapeURL(string s)
+		{
+			return System.Net.WebUtility.UrlEncode(s);
+		}
+
 		public WWW(string url)
 		{
 			text = server == null ? "" : server(url);

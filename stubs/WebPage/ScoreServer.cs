@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 
 namespace WebPage
 {
@@ -18,7 +19,7 @@ namespace WebPage
 		public string Answer(string url)
 		{
 			var parts = url.Split('?');
-			var query = parts.Length < 2 ? new Dictionary<string, string>() : parts[1].Split('&').Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
+			var query = parts.Length < 2 ? new Dictionary<string, string>() : parts[1].Split('&').Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? WebUtility.UrlDecode(p[1]) : "");
 			var lines = File.Exists(file) ? File.ReadAllLines(file).ToList() : new List<string>();
 			var user = lines.FindIndex(l => l.Split(' ')[0] == "user" && l.Split(' ')[1] == query.GetValueOrDefault("userid"));
 			switch (parts[0])

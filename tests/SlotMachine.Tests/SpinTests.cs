@@ -50,6 +50,17 @@ public class SpinTests : Play
 	}
 
 	[Fact]
+	public void A_win_of_41_counts_up_on_the_win_label()
+	{
+		UnityEngine.Random.seed = 2760;
+		Start();
+		Do("click BetPerLineStyle", "click SpinStyle", "wait 6");
+		Assert.Equal(41, Win(Window(), 9, 1));
+		Do("wait 20");
+		Assert.Equal(new[] { 600 - 9 + 41, 9, 41 }, Labels());
+	}
+
+	[Fact]
 	public void Max_bet_sets_nine_lines_at_bet_five_takes_45_and_spins()
 	{
 		UnityEngine.Random.seed = 2;

@@ -27,13 +27,19 @@ public class StartTests : Play
 	[Fact]
 	public void A_new_player_is_registered_with_600_coins_and_a_known_player_gets_the_stored_coins()
 	{
-		Start("8001", "Ann");
+		Start("8001", "Ann & Bo");
 		Assert.Equal(600, Labels()[0]);
-		Assert.Equal(new[] { "user 8001 600 Ann" }, File.ReadAllLines(scores));
+		Assert.Equal(new[] { "user 8001 600 Ann & Bo" }, File.ReadAllLines(scores));
 
 		File.WriteAllLines(scores, new[] { "user 8001 1234 Ann" });
 		Start("8001", "Ann");
 		Assert.Equal(1234, Labels()[0]);
 		Assert.Equal(new[] { "user 8001 1234 Ann" }, File.ReadAllLines(scores));
+
+		// A lookup that answers an empty body leaves the coins at 0 and registers no one.
+		File.WriteAllLines(scores, new[] { "user 8001  Ann" });
+		Start("8001", "Ann");
+		Assert.Equal(0, Labels()[0]);
+		Assert.Equal(new[] { "user 8001  Ann" }, File.ReadAllLines(scores));
 	}
 }
