@@ -413,7 +413,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			if(scoreAddTest)
 			{
 				Scorecal=0;
-				LineTwo();
+				LineOne();
 				scoreAddTest=false;
 			}
 		}
@@ -422,7 +422,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			if(scoreAddTest)
 			{
 				Scorecal=0;
-				LineOne();
+				LineTwo();
 				scoreAddTest=false;
 			}
 		}

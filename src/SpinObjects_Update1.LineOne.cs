@@ -15,7 +15,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour {
 	/// branch matches, nothing changes: the score, highlight and sound fields keep whatever values
 	/// they had.
 	/// </summary>
-	private void LineTwo() {
+	private void LineOne() {
 		// Five identical Bar01 symbols. All five reels must match, so this pays the line5
 		// multiplier rather than the shorter ones below.
 		if (cube_2.renderer.material.name == "SL_Roll00_Bar01" && cube_5.renderer.material.name == "SL_Roll01_Bar01" && cube_8.renderer.material.name == "SL_Roll02_Bar01" && cube_11.renderer.material.name == "SL_Roll03_Bar01" && cube_14.renderer.material.name == "SL_Roll04_Bar01") {

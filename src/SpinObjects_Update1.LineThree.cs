@@ -7,10 +7,10 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 
     void LineThree()
     {
-        // LineOne runs first, on every call. If no branch below matches, nothing here touches
-        // Scorecal, LineSound3 or the pop-ups, so whatever LineOne and earlier spins left in them
+        // LineTwo runs first, on every call. If no branch below matches, nothing here touches
+        // Scorecal, LineSound3 or the pop-ups, so whatever LineTwo and earlier spins left in them
         // stays in place.
-        LineOne();
+        LineTwo();
 
         //Bar1_line5
         if (cube_3.renderer.material.name == "SL_Roll00_Bar01" &&

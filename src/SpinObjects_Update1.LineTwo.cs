@@ -4,13 +4,13 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 {
 	/// <summary>
 	/// Scores the payline made of cube_1, cube_4, cube_7, cube_10 and cube_13, one cube per reel
-	/// from left to right. LineTwo runs first, so anything it sets is already in place before this
+	/// from left to right. LineOne runs first, so anything it sets is already in place before this
 	/// line's checks run. The whole body is one else-if chain, so at most one branch fires per
 	/// call. If no branch matches, none of the score, flag, sound or effect fields are touched.
 	/// </summary>
-	private void LineOne ()
+	private void LineTwo ()
 	{
-		LineTwo ();
+		LineOne ();
 
 		// The chain is ordered longest match first: five exact, five with a wild, four exact, four
 		// with a wild, then three and two in the same pattern. Because the first match wins, a
