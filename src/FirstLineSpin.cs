@@ -65,7 +65,7 @@ public class FirstLineSpin : MonoBehaviour
 		WMObject.transform.localPosition = new Vector3(WMObject.transform.localPosition.x, WMObject.transform.localPosition.y, 0.3075f);
 		SWObject.transform.localPosition = new Vector3(SWObject.transform.localPosition.x, SWObject.transform.localPosition.y, 0.5125f);
 		// This slot is 0.7206 rather than the 0.7175 the even spacing would give; it matches the
-		// same slot in OneFAGE.
+		// same slot in RandomLayout.
 		DiamondObject.transform.localPosition = new Vector3(DiamondObject.transform.localPosition.x, DiamondObject.transform.localPosition.y, 0.7206f);
 		CherryObject.transform.localPosition = new Vector3(CherryObject.transform.localPosition.x, CherryObject.transform.localPosition.y, 0.9225f);
 
@@ -162,14 +162,14 @@ public class FirstLineSpin : MonoBehaviour
 			// ForReelStop_int == 1 selects a preset layout; any other value gives the random one.
 			if (SO1.ForReelStop_int == 1)
 			{
-				case0Funtion();
+				PresetLayout();
 				// Debug output for the preset-stop path; it always logs 1 here, since this branch
 				// needs ForReelStop_int == 1.
 				Debug.Log("ForReelStop_int" + SO1.ForReelStop_int);
 			}
 			else
 			{
-				OneFAGE();
+				RandomLayout();
 			}
 			// Cleared so the stop runs only once until the reel spins again.
 			spinline1 = false;
@@ -183,7 +183,7 @@ public class FirstLineSpin : MonoBehaviour
 	/// n slots toward the bottom and wraps the lowest ones to the top; for example case 1 moves the
 	/// cherry from 0.9225 to -0.9225 and moves each other symbol up one slot.
 	/// </summary>
-	void OneFAGE()
+	void RandomLayout()
 	{
 
 		// Only the last of the ten draws decides the layout, because each case overwrites all ten
@@ -361,7 +361,7 @@ public class FirstLineSpin : MonoBehaviour
 	/// several symbols on the same end slot (-0.9225 or 0.9225) and sets one symbol each at 0.1025,
 	/// -0.1025 and -0.3074999 near the middle.
 	/// </summary>
-	void case0Funtion()
+	void PresetLayout()
 	{
 		// The & operator evaluates both sides, which makes no difference here because both sides
 		// are plain comparisons. The ForReelStop_int check repeats the caller's test, so these

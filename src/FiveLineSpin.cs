@@ -54,7 +54,7 @@ public class FiveLineSpin : MonoBehaviour
         SO1 = SpinObjectGO.GetComponent<SpinObjects_Update1>();
 
         // These are the starting slots, from -0.9225 at the bottom to 0.9225 at the top. The same
-        // order appears as layout 0 in OneFAGE.
+        // order appears as layout 0 in RandomLayout.
         SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x, SevenObject.transform.localPosition.y, -0.9225f);
         BellObject.transform.localPosition = new Vector3(BellObject.transform.localPosition.x, BellObject.transform.localPosition.y, -0.7175f);
         x3Object.transform.localPosition = new Vector3(x3Object.transform.localPosition.x, x3Object.transform.localPosition.y, -0.5125f);
@@ -185,14 +185,14 @@ public class FiveLineSpin : MonoBehaviour
             }
 
             // When ForReelStop_int is 1, the reel lands on one of the fixed layouts in
-            // case0Funtion. Any other value gives a random layout.
+            // PresetLayout. Any other value gives a random layout.
             if (SO1.ForReelStop_int == 1)
             {
-                case0Funtion();
+                PresetLayout();
             }
             else
             {
-                OneFAGE();
+                RandomLayout();
             }
 
             spinline1 = false;
@@ -204,17 +204,17 @@ public class FiveLineSpin : MonoBehaviour
     /// Places the reel on one of ten layouts. Each layout is the strip rotated by whole slots.
     /// Slots sit 0.205 apart from -0.9225 to 0.9225, so nine gaps span 1.845.
     /// </summary>
-    void OneFAGE()
+    void RandomLayout()
     {
         // Every pass overwrites all ten positions, so the layout left in place is the one picked
         // on the last pass.
         for (int x = 0; x < 10; x++)
         {
-            // Random.Range with int arguments excludes the upper bound, so rFg is 0 to 9. Each
+            // Random.Range with int arguments excludes the upper bound, so RandomNum is 0 to 9. Each
             // value has a case, and the default branch is never reached.
-            int rFg = Random.Range(0, 10);
+            int RandomNum = Random.Range(0, 10);
 
-            switch (rFg)
+            switch (RandomNum)
             {
                 // Layout 0 is the order set in Start, running from Seven at -0.9225 up to Cherry
                 // at 0.9225.
@@ -352,7 +352,7 @@ public class FiveLineSpin : MonoBehaviour
     /// Lands the reel on a fixed layout chosen by ForPlayVideo_int, for values 1, 2 or 3. Any other
     /// value writes nothing, so the symbols stay where the spin left them.
     /// </summary>
-    void case0Funtion()
+    void PresetLayout()
     {
         // The single & on bools evaluates both sides and gives the same result as &&. The
         // ForReelStop_int check repeats the caller's test, so this method can also be called from

@@ -53,7 +53,7 @@ public class ForthLineSpin : MonoBehaviour {
 		
 		
 		// These are the starting slots in order from Seven to Cherry. They are spaced about 0.205
-		// apart from -0.9225 to 0.9225, and they match case 0 of OneFAGE.
+		// apart from -0.9225 to 0.9225, and they match case 0 of RandomLayout.
 		SevenObject.transform.localPosition=new Vector3(SevenObject.transform.localPosition.x,SevenObject.transform.localPosition.y,-0.9225f);
 		BellObject.transform.localPosition=new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7175f);
 		x3Object.transform.localPosition=new Vector3(x3Object.transform.localPosition.x,x3Object.transform.localPosition.y,-0.5125f);
@@ -151,16 +151,16 @@ public class ForthLineSpin : MonoBehaviour {
 			{
 			    LineStop.gameObject.active=true;				
 			}
-			// When ForReelStop_int is 1, a fixed layout is applied. case0Funtion places symbols
+			// When ForReelStop_int is 1, a fixed layout is applied. PresetLayout places symbols
 			// only for ForPlayVideo_int values 1, 2 or 3. Any other value leaves the symbols where
 			// scrolling stopped.
 			if (SO1.ForReelStop_int==1)
 			{
-			  case0Funtion();
+			  PresetLayout();
 			}
 			else
 			{
-			   OneFAGE();	
+			   RandomLayout();	
 			}
 			// Clearing the flag keeps the stop layout from being reapplied on later frames while
 			// xx stays at 0.26.
@@ -173,7 +173,7 @@ public class ForthLineSpin : MonoBehaviour {
 	/// This sets a random stop. The ten-slot ring is rotated by a random offset, and every symbol
 	/// stays in the same cyclic order.
 	/// </summary>
-	void OneFAGE()
+	void RandomLayout()
 	{
 		int X =10;
 		// Each pass overwrites all ten positions, so only the last random pick decides the final
@@ -322,7 +322,7 @@ public class ForthLineSpin : MonoBehaviour {
 /// This sets a fixed stop layout chosen by ForPlayVideo_int. Several symbols share the end slots at
 /// -0.9225 or 0.9225, so they overlap out of view, and only the middle rows are distinct.
 /// </summary>
-void case0Funtion()
+void PresetLayout()
 {
 
 	// The single & evaluates both sides. That makes no difference here, because both operands are

@@ -49,7 +49,7 @@ public class SecondLineSpin : MonoBehaviour
 		SO1 = SpinObjectGO.GetComponent<SpinObjects_Update1> ();
 	    
 		// Initial layout puts the ten symbols in fixed order from Seven at -0.9225 up to Cherry at
-		// 0.9225, spaced about 0.205 apart. OneFAGE case 0 restores this same order.
+		// 0.9225, spaced about 0.205 apart. RandomLayout case 0 restores this same order.
 		SevenObject.transform.localPosition = new Vector3(SevenObject.transform.localPosition.x, 
 			                                              SevenObject.transform.localPosition.y, 
 												         (-0.9225f)); 
@@ -216,11 +216,11 @@ public class SecondLineSpin : MonoBehaviour
 			// arrangement.
 			if(SO1.ForReelStop_int == 1 )
 			{
-				case0Funtion();
+				PresetLayout();
 			}
 			else
 			{
-				OneFAGE();
+				RandomLayout();
 			}
 		
 			// Cleared so landing happens once per spin; the next spin sets it again.
@@ -234,7 +234,7 @@ public class SecondLineSpin : MonoBehaviour
 	/// end positions ±0.9225 in each layout, while only the positions 0.1025, -0.1025 and -0.3075
 	/// are each given to exactly one symbol.
 	/// </summary>
-	void case0Funtion()
+	void PresetLayout()
 	{	
 		
 		// Layout 1 puts Diamond, Gold and Bell on the middle positions 0.1025, -0.1025 and
@@ -300,7 +300,7 @@ public class SecondLineSpin : MonoBehaviour
 	/// order is always kept. Only the last of the ten draws affects the final layout, because each
 	/// case sets all ten positions.
 	/// </summary>
-	void OneFAGE()
+	void RandomLayout()
 	{
 		int max = 10;
 		int RandomNum;

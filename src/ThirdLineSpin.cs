@@ -83,7 +83,7 @@ public class ThirdLineSpin : MonoBehaviour {
 		GoldObject.transform.localPosition = new Vector3(GoldObject.transform.localPosition.x,GoldObject.transform.localPosition.y,0.1025f);
 		WMObject.transform.localPosition = new Vector3(WMObject.transform.localPosition.x,WMObject.transform.localPosition.y,0.3075f);
 		SWObject.transform.localPosition = new Vector3(SWObject.transform.localPosition.x,SWObject.transform.localPosition.y,0.5125f);
-		// Diamond sits at 0.7206 rather than 0.7175. This home layout matches case 0 of OneFAGE.
+		// Diamond sits at 0.7206 rather than 0.7175. This home layout matches case 0 of RandomLayout.
 		DiamondObject.transform.localPosition = new Vector3(DiamondObject.transform.localPosition.x,DiamondObject.transform.localPosition.y,0.7206f);
 		CherryObject.transform.localPosition = new Vector3(CherryObject.transform.localPosition.x,CherryObject.transform.localPosition.y,0.9225f);
 	
@@ -184,10 +184,10 @@ public class ThirdLineSpin : MonoBehaviour {
 		// value makes the reel land on a random layout.
 		if(SO1.ForReelStop_int ==1)
 		{
-		case0Funtion();
+		PresetLayout();
 		}else{
 		
-		OneFAGE();
+		RandomLayout();
 	
 		}
 		// Clearing the flag stops the layout from being applied again on later frames while xx
@@ -206,7 +206,7 @@ public class ThirdLineSpin : MonoBehaviour {
 	/// overwrites all ten positions, so the layout drawn on the last of the ten passes is the one
 	/// that shows.
 	/// </summary>
-	private void OneFAGE()
+	private void RandomLayout()
 	{
 		
 		int rnd = 10;
@@ -417,7 +417,7 @@ public class ThirdLineSpin : MonoBehaviour {
 		/// layout from 1 to 3. Any other value changes nothing, and the symbols stay where the
 		/// scroll left them.
 		/// </summary>
-		private void case0Funtion()
+		private void PresetLayout()
 	{	
 		// The non-short-circuit & is used here, so both sides are always evaluated. Both are plain
 		// field reads, so the result matches &&.
