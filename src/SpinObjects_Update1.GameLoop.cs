@@ -15,7 +15,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 			{
 				DummyRandom_Count=Random.Range(Video_CountStart,Video_CountEnd);
 				// Integer overload gives 0, 1 or 2, one value per video case below.
-				RandomVideoShow=(int)Random.Range(0,3);
+				RandomVideoShow=Random.Range(0,3);
 			}		
 			if(RandomVideo_Count==DummyRandom_Count)
 			{
@@ -79,9 +79,8 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 	}
 	void VideoPlayFuntion()
 	{
-		bool isTrue=true;		
 		// The countdown has reached 0, so the jackpot movie and its object are shut off.
-		if(moviePlay==isTrue&CountForJK_int==0)
+		if(moviePlay&CountForJK_int==0)
 		{
 			JPAnimplayTest=0;
 			movTexture.Stop();

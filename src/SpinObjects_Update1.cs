@@ -168,185 +168,185 @@ public partial class SpinObjects_Update1 : MonoBehaviour {
 		// the division is always exact, the integer division never drops a remainder.
 		if(x == 0 && BarVaule == 0){
 			DisplaylineScore = 1;
-			BetAndLinescore = (int)DisplaylineScore/1;
+			BetAndLinescore = DisplaylineScore/1;
 		}
 		else if (x == 0 && BarVaule == 1){
 			DisplaylineScore = 2;
-			BetAndLinescore = (int)DisplaylineScore/1;
+			BetAndLinescore = DisplaylineScore/1;
 		}
 		else if (x == 0 && BarVaule == 2){
 			DisplaylineScore = 3;
-			BetAndLinescore = (int)DisplaylineScore/1;
+			BetAndLinescore = DisplaylineScore/1;
 		}
 		else if (x == 0 && BarVaule == 3){
 			DisplaylineScore = 4;
-			BetAndLinescore = (int)DisplaylineScore/1;
+			BetAndLinescore = DisplaylineScore/1;
 		}
 		else if (x == 0 && BarVaule == 4){
 			DisplaylineScore = 5;
-			BetAndLinescore = (int)DisplaylineScore/1;
+			BetAndLinescore = DisplaylineScore/1;
 		}
 		else if(x == 1 && BarVaule == 0){
 			DisplaylineScore = 2;
-			BetAndLinescore = (int)DisplaylineScore/2;
+			BetAndLinescore = DisplaylineScore/2;
 			
 		}
 		else if (x == 1 && BarVaule == 1){
 			DisplaylineScore = 4;
-			BetAndLinescore = (int)DisplaylineScore/2;
+			BetAndLinescore = DisplaylineScore/2;
 		}
 		else if (x == 1 && BarVaule == 2){
 			DisplaylineScore = 6;
-			BetAndLinescore = (int)DisplaylineScore/2;
+			BetAndLinescore = DisplaylineScore/2;
 		}
 		else if (x == 1 && BarVaule == 3){
 			DisplaylineScore = 8;
-			BetAndLinescore = (int)DisplaylineScore/2;
+			BetAndLinescore = DisplaylineScore/2;
 		}
 		else if (x == 1 && BarVaule == 4){
 			DisplaylineScore = 10;
-			BetAndLinescore = (int)DisplaylineScore/2;
+			BetAndLinescore = DisplaylineScore/2;
 		}
 		else if(x == 2 && BarVaule == 0){
 			DisplaylineScore = 3;
-			BetAndLinescore = (int)DisplaylineScore/3;
+			BetAndLinescore = DisplaylineScore/3;
 		}
 		else if (x == 2 && BarVaule == 1){
 			DisplaylineScore = 6;
-			BetAndLinescore = (int)DisplaylineScore/3;
+			BetAndLinescore = DisplaylineScore/3;
 		}
 		else if (x == 2 && BarVaule == 2){
 			DisplaylineScore = 9;
-			BetAndLinescore = (int)DisplaylineScore/3;
+			BetAndLinescore = DisplaylineScore/3;
 		}
 		else if (x == 2 && BarVaule == 3){
 			DisplaylineScore = 12;
-			BetAndLinescore = (int)DisplaylineScore/3;
+			BetAndLinescore = DisplaylineScore/3;
 		}
 		else if (x == 2 && BarVaule == 4){
 			DisplaylineScore = 15;
-			BetAndLinescore = (int)DisplaylineScore/3;
+			BetAndLinescore = DisplaylineScore/3;
 		}
 		else if(x == 3 && BarVaule == 0){
 			DisplaylineScore = 4;
-			BetAndLinescore = (int)DisplaylineScore/4;
+			BetAndLinescore = DisplaylineScore/4;
 		}
 		else if (x == 3 && BarVaule == 1){
 			DisplaylineScore = 8;
-			BetAndLinescore = (int)DisplaylineScore/4;
+			BetAndLinescore = DisplaylineScore/4;
 		}
 		else if (x == 3 && BarVaule == 2){
 			DisplaylineScore = 12;
-			BetAndLinescore = (int)DisplaylineScore/4;
+			BetAndLinescore = DisplaylineScore/4;
 		}
 		else if (x == 3 && BarVaule == 3){
 			DisplaylineScore = 16;
-			BetAndLinescore = (int)DisplaylineScore/4;
+			BetAndLinescore = DisplaylineScore/4;
 		}
 		else if (x == 3 && BarVaule == 4){
 			DisplaylineScore = 20;
-			BetAndLinescore = (int)DisplaylineScore/4;
+			BetAndLinescore = DisplaylineScore/4;
 		}
 		else if(x == 4 && BarVaule == 0){
 			DisplaylineScore = 5;
-			BetAndLinescore = (int)DisplaylineScore/5;
+			BetAndLinescore = DisplaylineScore/5;
 		}		
 		else if (x == 4 && BarVaule == 1){
 			DisplaylineScore = 10;
-			BetAndLinescore = (int)DisplaylineScore/5;
+			BetAndLinescore = DisplaylineScore/5;
 		}
 		else if (x == 4 && BarVaule == 2){
 			DisplaylineScore = 15;
-			BetAndLinescore = (int)DisplaylineScore/5;
+			BetAndLinescore = DisplaylineScore/5;
 		}
 		else if (x == 4 && BarVaule == 3){
 			DisplaylineScore = 20;
-			BetAndLinescore = (int)DisplaylineScore/5;
+			BetAndLinescore = DisplaylineScore/5;
 		}
 		else if (x == 4 && BarVaule == 4){
 			DisplaylineScore = 25;
-			BetAndLinescore = (int)DisplaylineScore/5;
+			BetAndLinescore = DisplaylineScore/5;
 		}
 		else if(x == 5 && BarVaule == 0){
 			DisplaylineScore = 6;
-			BetAndLinescore = (int)DisplaylineScore/6;
+			BetAndLinescore = DisplaylineScore/6;
 		}
 		else if (x == 5 && BarVaule == 1){
 			DisplaylineScore = 12;
-			BetAndLinescore = (int)DisplaylineScore/6;
+			BetAndLinescore = DisplaylineScore/6;
 		}		
 		else if (x == 5 && BarVaule == 2){
 			DisplaylineScore = 18;
-			BetAndLinescore = (int)DisplaylineScore/6;
+			BetAndLinescore = DisplaylineScore/6;
 		}
 		else if (x == 5 && BarVaule == 3){
 			DisplaylineScore = 24;
-			BetAndLinescore = (int)DisplaylineScore/6;
+			BetAndLinescore = DisplaylineScore/6;
 		}			
 		else if (x == 5 && BarVaule == 4){
 			DisplaylineScore = 30;
-			BetAndLinescore = (int)DisplaylineScore/6;
+			BetAndLinescore = DisplaylineScore/6;
 		}
 		else if(x == 6 && BarVaule == 0){
 			DisplaylineScore = 7;
-			BetAndLinescore = (int)DisplaylineScore/7;
+			BetAndLinescore = DisplaylineScore/7;
 		}
 		else if (x == 6 && BarVaule == 1){
 			DisplaylineScore = 14;
-			BetAndLinescore = (int)DisplaylineScore/7;
+			BetAndLinescore = DisplaylineScore/7;
 		}
 		else if (x == 6 && BarVaule == 2){
 			DisplaylineScore = 21;
-			BetAndLinescore = (int)DisplaylineScore/7;
+			BetAndLinescore = DisplaylineScore/7;
 		}
 		else if (x == 6 && BarVaule == 3){
 			DisplaylineScore = 28;
-			BetAndLinescore = (int)DisplaylineScore/7;
+			BetAndLinescore = DisplaylineScore/7;
 		}
 		else if (x == 6 && BarVaule == 4){		
 			DisplaylineScore = 35;
-			BetAndLinescore = (int)DisplaylineScore/7;
+			BetAndLinescore = DisplaylineScore/7;
 		}
 		else if(x == 7 && BarVaule == 0){
 			DisplaylineScore = 8;
-			BetAndLinescore = (int)DisplaylineScore/8;
+			BetAndLinescore = DisplaylineScore/8;
 		}
 		else if (x == 7 && BarVaule == 1){
 			DisplaylineScore = 16;
-			BetAndLinescore = (int)DisplaylineScore/8;
+			BetAndLinescore = DisplaylineScore/8;
 		}
 		else if (x == 7 && BarVaule == 2){
 			DisplaylineScore = 24;
-			BetAndLinescore = (int)DisplaylineScore/8;
+			BetAndLinescore = DisplaylineScore/8;
 		}
 		else if (x == 7 && BarVaule == 3){
 			DisplaylineScore = 32;
-			BetAndLinescore = (int)DisplaylineScore/8;
+			BetAndLinescore = DisplaylineScore/8;
 		}
 		else if (x == 7 && BarVaule == 4){
 			DisplaylineScore = 40;	
-			BetAndLinescore = (int)DisplaylineScore/8;
+			BetAndLinescore = DisplaylineScore/8;
 		}
 		else if(x == 8 && BarVaule == 0){
 			DisplaylineScore = 9;
-			BetAndLinescore = (int)DisplaylineScore/9;
+			BetAndLinescore = DisplaylineScore/9;
 		}
 		else if (x == 8 && BarVaule == 1){
 			DisplaylineScore = 18;
-			BetAndLinescore = (int)DisplaylineScore/9;
+			BetAndLinescore = DisplaylineScore/9;
 		}
 		else if (x == 8 && BarVaule == 2){
 			DisplaylineScore = 27;
-			BetAndLinescore = (int)DisplaylineScore/9;
+			BetAndLinescore = DisplaylineScore/9;
 		}
 		else if (x == 8 && BarVaule == 3){
 			DisplaylineScore = 36;
-			BetAndLinescore = (int)DisplaylineScore/9;
+			BetAndLinescore = DisplaylineScore/9;
 		}
 		else if (x == 8 && BarVaule == 4){
 			// The largest stake is 9 lines times a bet of 5, which gives 45.
 			DisplaylineScore = 45;	
-			BetAndLinescore = (int)DisplaylineScore/9;
+			BetAndLinescore = DisplaylineScore/9;
 		}
 	}
 }
