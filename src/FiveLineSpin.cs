@@ -210,8 +210,8 @@ public class FiveLineSpin : MonoBehaviour
         // on the last pass.
         for (int x = 0; x < 10; x++)
         {
-            // Random.Range with int arguments excludes the upper bound, so RandomNum is 0 to 9. Each
-            // value has a case, and the default branch is never reached.
+            // Random.Range with int arguments excludes the upper bound, so RandomNum is 0 to 9.
+            // Each value has a case, and the default branch is never reached.
             int RandomNum = Random.Range(0, 10);
 
             switch (RandomNum)

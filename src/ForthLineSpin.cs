@@ -180,10 +180,10 @@ public class ForthLineSpin : MonoBehaviour {
 		// layout. The earlier passes only consume random numbers.
 		for (int i=0;i<X;i++)
 		{
-		 // The int overload of Random.Range excludes the upper bound, so V1 is always between 0
-		 // and 9 and the default branch never runs.
-		 int V1 = Random.Range(0,10);
-		  switch (V1){
+		 // The int overload of Random.Range excludes the upper bound, so RandomNum is always
+		 // between 0 and 9 and the default branch never runs.
+		 int RandomNum = Random.Range(0,10);
+		  switch (RandomNum){
 			case 0:
 		    SevenObject.transform.localPosition=new Vector3(SevenObject.transform.localPosition.x,SevenObject.transform.localPosition.y,-0.9225f);
 			BellObject.transform.localPosition=new Vector3(BellObject.transform.localPosition.x,BellObject.transform.localPosition.y,-0.7175f);

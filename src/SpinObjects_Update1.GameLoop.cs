@@ -811,7 +811,6 @@ public partial class SpinObjects_Update1 : MonoBehaviour
     /// </summary>
     void CommonFuntionSpin_Max()
 	{
-		bool ad=true;
 		spinStart=true;
 		// Spin length for forspin: 1.56 / 0.26 = 6 ticks of 0.8 s, about 4.8 s before the reels
 		// count as stopped.
@@ -886,7 +885,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		}
 		// Clears the video request only on the spin right after the one that triggered it, so it
 		// stays set for exactly one spin.
-		if(videoDeactive==ad&videoDeactiveCount+1==RandomVideo_Count)
+		if(videoDeactive&videoDeactiveCount+1==RandomVideo_Count)
 		{
 			ForReelStop_int=0;
 			ForPlayVideo_int=0;

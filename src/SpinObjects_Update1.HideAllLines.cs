@@ -9,7 +9,6 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 		public void HideAllLines ()
 		{
 
-				bool VideoTrue = true;
 				VideoPlayFuntion ();
 				LinesGlowFirstLines ();
 
@@ -44,7 +43,7 @@ public partial class SpinObjects_Update1 : MonoBehaviour
 				// If any of the three videos is playing, everything is reset at once: chime off,
 				// every countdown back to 0 and every line flag cleared. Non-short-circuit | makes
 				// no difference here since the operands are plain comparisons.
-				if (moviePlay == VideoTrue | DV.DiamondMovie_Bool == VideoTrue | CV.BellMovie_Bool == VideoTrue) {
+				if (moviePlay | DV.DiamondMovie_Bool | CV.BellMovie_Bool) {
 
 		
 
